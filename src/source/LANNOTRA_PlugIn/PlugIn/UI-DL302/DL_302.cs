@@ -45,4 +45,13 @@ namespace LANNOTRA
 			}
 		}
 	}
+	public class frmDL302: Form
+	{
+		public frmDL302(IO.CIO io, bool ifOffline)
+		{
+			Text = io.module.ID;
+		}
+	}
+	public class frmDL10: frmDL302 { public frmDL10(IO.CIO io, bool ifOffline): base(io, ifOffline) {} }
+	public class frmCL212: frmDL302 { public frmCL212(IO.CIO io, bool ifOffline): base(io, ifOffline) {} }
 }
